@@ -1,0 +1,10 @@
+using System.Xml.Serialization;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+[System.Xml.Serialization.XmlRootAttribute("CustRel", Namespace="http://www.galdatec.com", IsNullable=false)]
+public class CustRel_Type {
+}
