@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using NotificationSendMsgGenerator.WebReference;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
 [System.SerializableAttribute()]

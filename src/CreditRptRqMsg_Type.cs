@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using NotificationSendMsgGenerator.EmpInq;
 using System;
 using System.Diagnostics;
 

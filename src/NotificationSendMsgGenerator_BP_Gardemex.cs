@@ -1,5 +1,7 @@
 using System;
 using System.Xml.Serialization;
+using com.galdatec;
+using NotificationSendMsgGenerator.PymtShceduleProcess;
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
 [System.SerializableAttribute()]

@@ -1,4 +1,5 @@
 using System.Xml.Serialization;
+using NotificationSendMsgGenerator.WebReference;
 using System;
 using System.Diagnostics;
 

@@ -372,6 +372,50 @@ namespace NotificationSendMsgGenerator.FuncGrpInq {
     }
     
     
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    public partial class FuncRec_Type {
+        
+        private string funcIdField;
+        
+        private string funcNameEnField;
+        
+        private string funcNameArField;
+        
+        /// <remarks/>
+        public string FuncId {
+            get {
+                return this.funcIdField;
+            }
+            set {
+                this.funcIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string FuncNameEn {
+            get {
+                return this.funcNameEnField;
+            }
+            set {
+                this.funcNameEnField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string FuncNameAr {
+            get {
+                return this.funcNameArField;
+            }
+            set {
+                this.funcNameArField = value;
+            }
+        }
+    }
 }
 
 
@@ -402,6 +446,14 @@ namespace NotificationSendMsgGenerator.FuncAccessList {
     }
     
     
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    public partial class FuncAccess_Type : UsrFuncInq.UsrFuncInfo_Type {
+    }
 }
 
 
@@ -567,6 +619,7 @@ namespace NotificationSendMsgGenerator.UsrFuncInq {
 
 
 namespace NotificationSendMsgGenerator.FundActivitiesInq {
+    using NotificationSendMsgGenerator.WebReference;
     
     
     /// <remarks/>
@@ -1617,4 +1670,70 @@ namespace NotificationSendMsgGenerator.EmpInq {
         }
     }
 
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    public partial class Err_Type {
+        
+        private string errCodeField;
+        
+        private string errDescField;
+        
+        /// <remarks/>
+        public string ErrCode {
+            get {
+                return this.errCodeField;
+            }
+            set {
+                this.errCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ErrDesc {
+            get {
+                return this.errDescField;
+            }
+            set {
+                this.errDescField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    public partial class RsRpt_Type {
+        
+        private ConsumerInfo_Type[] consumerInfoField;
+        
+        private InqScoreDtls_Type inqScoreDtlsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ConsumerInfo")]
+        public ConsumerInfo_Type[] ConsumerInfo {
+            get {
+                return this.consumerInfoField;
+            }
+            set {
+                this.consumerInfoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public InqScoreDtls_Type InqScoreDtls {
+            get {
+                return this.inqScoreDtlsField;
+            }
+            set {
+                this.inqScoreDtlsField = value;
+            }
+        }
+    }
 }

@@ -1776,5 +1776,18 @@ namespace com.galdatec {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com", IncludeInSchema=false)]
+    public enum ItemChoiceType1 {
+        
+        /// <remarks/>
+        CardPIN,
+        
+        /// <remarks/>
+        CardPINDeliveryBranchId,
+    }
 }
 #pragma warning restore 1591

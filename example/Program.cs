@@ -1,0 +1,18 @@
+using System;
+using System.Linq;
+using System.Xml.Serialization;
+
+// Reads the XML message on standard input into the library type named by the first argument
+// (a short name such as TrnRec_Type, or a full name) and writes it back to standard output as XML.
+var library = typeof(TrnRec_Type).Assembly;
+var name = args.Length > 0 ? args[0] : "";
+var type = library.GetType(name) ?? library.GetExportedTypes().FirstOrDefault(t => t.Name == name);
+if (type == null)
+{
+    Console.Error.WriteLine("Unknown type: " + name);
+    return 1;
+}
+var serializer = new XmlSerializer(type);
+serializer.Serialize(Console.Out, serializer.Deserialize(Console.In));
+Console.WriteLine();
+return 0;

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+public enum AccessChan_Type {
+    
+    Branch,
+    
+    ATM,
+    
+    POS,
+    
+    Internet,
+    
+    Mobile,
+}

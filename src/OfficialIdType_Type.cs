@@ -1,0 +1,13 @@
+using System.Xml.Serialization;
+
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+public enum OfficialIdType_Type {
+    
+    NationalId,
+    
+    Iqama,
+    
+    Passport,
+}
