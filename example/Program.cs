@@ -6,7 +6,8 @@ using System.Xml.Serialization;
 // (a short name such as TrnRec_Type, or a full name) and writes it back to standard output as XML.
 var library = typeof(TrnRec_Type).Assembly;
 var name = args.Length > 0 ? args[0] : "";
-var type = library.GetType(name) ?? library.GetExportedTypes().FirstOrDefault(t => t.Name == name);
+var types = library.GetExportedTypes();
+var type = types.FirstOrDefault(t => t.FullName == name) ?? types.FirstOrDefault(t => t.Name == name);
 if (type == null)
 {
     Console.Error.WriteLine("Unknown type: " + name);
