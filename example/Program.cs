@@ -14,6 +14,14 @@ if (type == null)
     return 1;
 }
 var serializer = new XmlSerializer(type);
-serializer.Serialize(Console.Out, serializer.Deserialize(Console.In));
+try
+{
+    serializer.Serialize(Console.Out, serializer.Deserialize(Console.In));
+}
+catch (InvalidOperationException e)
+{
+    Console.Error.WriteLine("Cannot read " + type.Name + ": " + (e.InnerException ?? e).Message);
+    return 1;
+}
 Console.WriteLine();
 return 0;
